@@ -3,7 +3,6 @@ using System.Linq;
 
 namespace HackerRank
 {
-    // subtask 1
     // https://www.hackerrank.com/challenges/staircase
     // 1. we accept a number from the console to determine how many rows to make
     // 2. the program will do our calculations as well as our steps
